@@ -1,0 +1,6 @@
+namespace Lorvolin.Bus.Asx.FW.Equipments
+{
+    public enum AreaQuoridorType
+    {
+    }
+}
