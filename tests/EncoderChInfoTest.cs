@@ -11,7 +11,14 @@ namespace Lorvolin.Bus.Asx.Tests
             var logOnInfo = new LogOnInfo();
             var logOnRetry = new LogOnRetry();
             var audioStatus = new AudioStatusComponent();
-            var ch = new EncoderChInfo(1, 2, 3.5f, 4, (ResolutionType)5, 6) { StreamType = 7, ScreenNumber = 8, LayoutType = (AreaLayoutType)9, AspectType = (AreaQuoridorType)10, LogOnInfo = logOnInfo, LogOnRetry = logOnRetry, AudioStatus = audioStatus };
+            var ch = new EncoderChInfo(1, 2, 3.5f, 4, (ResolutionType)5, 6);
+            ch.StreamType = 7;
+            ch.ScreenNumber = 8;
+            ch.LayoutType = (AreaLayoutType)9;
+            ch.AspectType = (AreaQuoridorType)10;
+            ch.LogOnInfo = logOnInfo;
+            ch.LogOnRetry = logOnRetry;
+            ch.AudioStatus = audioStatus;
             Assert.Equal((1, 2, 3.5f, 4, (ResolutionType)5, 6), (ch.ChNumber, ch.ImageFormat, ch.FrameRate, ch.CameraId, ch.JpegResolution, ch.BaseStreamType));
             Assert.Equal((7, 8, (AreaLayoutType)9, (AreaQuoridorType)10), (ch.StreamType, ch.ScreenNumber, ch.LayoutType, ch.AspectType));
             Assert.Same(logOnInfo, ch.LogOnInfo);
