@@ -14,10 +14,10 @@ namespace Lorvolin.Bus.Asx.Logic.Equipments.FishEyeCamera
 
         public LogOnRetry LogOnRetry
         {
-            get { return _getUidRetry; }
-            set { _getUidRetry = value; }
+            get { return _logOnRetry; }
+            set { _logOnRetry = value; }
         }
-        LogOnRetry _getUidRetry;
+        LogOnRetry _logOnRetry;
         
         public AudioStatusComponent AudioStatus
         {
